@@ -24,7 +24,7 @@ public class SunSimple : MonoBehaviour {
 	/// whole.
 	/// </summary>
 	void OnTriggerExit(Collider other){
-		if (other.transform.parent.tag == "SpaceCraft") {
+		if (other.transform.parent?.tag == "SpaceCraft") {
 			GameObject.Destroy(other.transform.parent.gameObject);
 		}
 	}
